@@ -462,4 +462,19 @@ namespace BloodShowdown
         /// </summary>
         MAX,
     }
+
+    /// <summary>Error sent with an occupy battle result.</summary>
+    public enum eBTError
+    {
+    }
+
+    /// <summary>Kind of an in-game event.</summary>
+    public enum eEventType
+    {
+    }
+
+    /// <summary>Kind of minigame a tree minigame request starts.</summary>
+    public enum eMinigameType
+    {
+    }
 }

@@ -50,6 +50,11 @@ namespace BloodShowdown
         public int m_exp;
     }
 
+    /// <summary>Account skills of a user, sent in CBeastUserInfo.</summary>
+    public struct CAccountSkillInfo
+    {
+    }
+
     /// <summary>
     /// The reward type and receipt flags are ints holding 0 or 1, not bools.
     /// </summary>
@@ -87,6 +92,11 @@ namespace BloodShowdown
 	{
 		public int m_endWaveNum;
 	}
+
+    /// <summary>Damage dealt to a beast, listed in the beast join and exit records.</summary>
+    public struct CBeastDamage
+    {
+    }
 
     /// <summary>
     /// Index is beastRank minus 1, so rank 1 reads element 0 and a rank of 0 falls outside the
@@ -185,6 +195,11 @@ namespace BloodShowdown
         public FastArray<CAccessoryInfo> m_accessorys;
         //! 룬 정보
         public FastArray<CRuneInfo> m_runes;
+    }
+
+    /// <summary>One character of a user.</summary>
+    public struct CCharacterInfo
+    {
     }
 
 	/// <summary>
@@ -303,6 +318,11 @@ namespace BloodShowdown
         public long m_remainTime;
     }
 
+    /// <summary>Formation of a user's team.</summary>
+    public struct CFormationInfo
+    {
+    }
+
     public struct CFriendShop
     {
         //! 상품코드
@@ -373,6 +393,11 @@ namespace BloodShowdown
     {
         public int m_ing;
         public FastArray<CGrowPackagePieceInfo> m_piece;
+    }
+
+    /// <summary>One piece of a grow package.</summary>
+    public struct CGrowPackagePieceInfo
+    {
     }
 
     /// <summary>
@@ -489,6 +514,11 @@ namespace BloodShowdown
         public int m_maxMemberCount;
     }
 
+    /// <summary>One member of a guild, or one applicant to it.</summary>
+    public struct CGuildMemberInfo
+    {
+    }
+
     /// <summary>
     /// stolenMark repeats the mark count also held in areaInfo.
     /// </summary>
@@ -582,6 +612,11 @@ namespace BloodShowdown
         public int mark;
         public int point;
 
+    }
+
+    /// <summary>One day of a guild's PvP history.</summary>
+    public struct CGuildPvpDailyHistory
+    {
     }
 
     /// <summary>
@@ -955,6 +990,11 @@ namespace BloodShowdown
         public int m_value;
     }
 
+    /// <summary>One item, as given in a beast reward.</summary>
+    public struct CItemInfo
+    {
+    }
+
     /// <summary>
     /// 장비 및 엑세서리 가변 옵션
     /// </summary>
@@ -1117,6 +1157,16 @@ namespace BloodShowdown
         public bool m_isRewarded; //보상 수령했는지.
     }
 
+    /// <summary>Ticket state sent after a mode changes it.</summary>
+    public struct CNewTicketInfo
+    {
+    }
+
+    /// <summary>Attack sent with an occupy progress update.</summary>
+    public struct COccupyAtkInfo
+    {
+    }
+
 	/// <summary>
 	/// Neutral counts for attacker and defender sit beside the defender's castle count.
 	/// </summary>
@@ -1154,6 +1204,11 @@ namespace BloodShowdown
         /// </summary>
         public eBTError m_error;
 	}
+
+    /// <summary>One entry of the occupy history.</summary>
+    public struct COccupyGuildHistory
+    {
+    }
 
 	/// <summary>
 	/// Matched to COccupyGuildSimpleInfo by guild sequence.
@@ -1270,5 +1325,45 @@ namespace BloodShowdown
 
         //! 현재시즌 출석횟수
         public int m_curSeasonAttendCount;
+    }
+
+    /// <summary>A user's attendance in an occupy round.</summary>
+    public struct COccupyRoundUserAttend
+    {
+    }
+
+    /// <summary>A user's occupy points for a round or a season.</summary>
+    public struct COccupyUserPointInfo
+    {
+    }
+
+    /// <summary>An item as given or taken in rewards, boxes, shops and trades.</summary>
+    public struct CSimpleItemInfo
+    {
+    }
+
+    /// <summary>End info of a stage, sent when a clear ticket is used.</summary>
+    public struct CStageEndInfo
+    {
+    }
+
+    /// <summary>A user's team.</summary>
+    public struct CTeamInfo
+    {
+    }
+
+    /// <summary>Accept info sent with a user's login.</summary>
+    public struct CUserAcceptInfo
+    {
+    }
+
+    /// <summary>Leader info of one user among the guild PvP general candidates.</summary>
+    public struct CUserLeaderInfo
+    {
+    }
+
+    /// <summary>One entry of the world boss ranking.</summary>
+    public struct CWorldBossInfo
+    {
     }
 }

@@ -670,4 +670,9 @@ namespace Consts
         Middle = 3,    /// [3]->[5]
         Low = 4,    /// [4]->[4]
     }
+
+    /// <summary>Stat that an item option raises.</summary>
+    public enum eStatType
+    {
+    }
 }
