@@ -629,15 +629,15 @@ namespace Consts
         /// </summary>
         Relationship = 100000000,
         /// <summary>
-        /// Hard-coded as ulong.MaxValue - 4, so the reserved sequences from here to 1003 are
+        /// Set to ulong.MaxValue - 4, so the reserved sequences from here on are
         /// MaxValue-4 up to MaxValue with no gaps and no repeats. Keep any new reserved value
         /// inside this top range.
         /// </summary>
-        WeekElite = 18446744073709551611,
+        WeekElite = ulong.MaxValue - 4,
         /// <summary>
         /// Equals ulong.MaxValue - 3, which sits just below WorldRaid at MaxValue - 2.
         /// </summary>
-        DogFight = 18446744073709551612,
+        DogFight = ulong.MaxValue - 3,
         WorldRaid = ulong.MaxValue - 2,
         GuildTeamSeq = ulong.MaxValue,
         /// <summary>
